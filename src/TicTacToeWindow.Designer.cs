@@ -195,6 +195,7 @@ namespace TicTacToe
             this.tsbPropose,
             this.tsbSwap,
             this.tsbOptions,
+            this.tsbHelp,
             this.tsbClose});
 			this.tstMain.Location = new System.Drawing.Point(0, 24);
 			this.tstMain.Name = "tstMain";

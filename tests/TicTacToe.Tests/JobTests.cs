@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -18,6 +20,16 @@ namespace TicTacToe.Tests
 			Assert.Equal("Bereit", ((StatusStrip)Fenster.Controls["sstMain"]).Items[0].Text);
 			Assert.Equal(".........", Felder);
 			Assert.Contains("&Info...", ((ToolStripMenuItem)Fenster.MainMenuStrip.Items[2]).DropDownItems.Cast<ToolStripItem>().Select(m => m.Text));
+		}
+
+		[Fact]
+		public void Hilfethemen_HilfedateiNebenExeUndKnopfInSymbolleiste()
+		{
+			Starten();
+			Assert.True(File.Exists(Path.ChangeExtension(new Uri(typeof(TicTacToeWindow).Assembly.CodeBase).LocalPath, ".chm")));
+			Eintrag("tsbHelp").PerformClick();
+			Assert.Contains(Eintrag("tsbHelp"), ((ToolStrip)Fenster.Controls["tstMain"]).Items.Cast<ToolStripItem>());
+			Assert.Empty(Meldungen);
 		}
 	}
 }

@@ -423,8 +423,8 @@ namespace TicTacToe
 				case 2:			// der Computer
 					comput = true;
 					break;
-				case 4:			// der Verlierer
-					comput = gewonnen == -1;
+				case 3:			// der Verlierer
+					comput = gewonnen == 1;
 					break;
 				}
 				if (comput)

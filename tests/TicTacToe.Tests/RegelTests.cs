@@ -1,0 +1,26 @@
+using Xunit;
+
+namespace TicTacToe.Tests
+{
+	/// <summary>
+	/// Regeln, auf denen die Aufgaben beruhen: Spielbeginn, Spielstärke, Reihen und Züge des Computers.
+	/// </summary>
+	public class RegelTests : Spielhilfe
+	{
+		[Fact]
+		public void Verlierer_BeginntDasNächsteSpiel()
+		{
+			BSettings.Spielbeginn = 3;
+			Starten();
+			Stellung("OO.XX....");
+			Feld(3).PerformClick();
+			Assert.Equal("Sie haben gewonnen.", Meldungen[0].Split('\r')[0]);
+			Assert.Equal("....X....", Felder);
+
+			Stellung("XX..O....");
+			Feld(9).PerformClick();
+			Assert.Equal("Der Computer hat gewonnen.", Meldungen[1].Split('\r')[0]);
+			Assert.Equal(".........", Felder);
+		}
+	}
+}

@@ -531,11 +531,11 @@ namespace TicTacToe
 					}
 				}
 			}
-			char[] cAdvice = new char[2] { 'S', 'C' };
-			if (_spielStaerke == 1)                    // Computer spielt stärker
+			char[] cAdvice = new char[2] { 'C', 'S' };
+			if (_spielStaerke == 1)                    // Computer spielt stärker: erst gewinnen ('S'), dann abwehren ('C')
 			{
-				cAdvice[0] = 'C';
-				cAdvice[1] = 'S';
+				cAdvice[0] = 'S';
+				cAdvice[1] = 'C';
 			}
 			for (int j = 0; j < 8; j++)
 			{

@@ -22,5 +22,22 @@ namespace TicTacToe.Tests
 			Assert.Equal("Der Computer hat gewonnen.", Meldungen[1].Split('\r')[0]);
 			Assert.Equal(".........", Felder);
 		}
+
+		[Fact]
+		public void Spielstärke_AnfängerWehrtAb_FortgeschrittenerGewinnt()
+		{
+			BSettings.SpielStaerke = 0;
+			Starten();
+			Stellung("XX..O....");
+			Feld(4).PerformClick();
+			Assert.Equal("XX.OOX...", Felder);
+			Fenster.Close();
+
+			BSettings.SpielStaerke = 1;
+			Starten();
+			Stellung("XX..O....");
+			Feld(4).PerformClick();
+			Assert.Equal("Der Computer hat gewonnen.", Meldungen[0].Split('\r')[0]);
+		}
 	}
 }

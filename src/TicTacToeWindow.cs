@@ -247,9 +247,9 @@ namespace TicTacToe
 				}
 
 				Button btn = (Button)sender;
+				TimerStop();
 				if (btn.Text == "")
 				{
-					TimerStop();
 					btn.Text = "O";
 					_feld[btn.TabIndex + 1] = 1;
 					menNew.Enabled = true;

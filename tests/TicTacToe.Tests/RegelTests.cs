@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace TicTacToe.Tests
@@ -38,6 +39,18 @@ namespace TicTacToe.Tests
 			Stellung("XX..O....");
 			Feld(4).PerformClick();
 			Assert.Equal("Der Computer hat gewonnen.", Meldungen[0].Split('\r')[0]);
+		}
+
+		[Fact]
+		public void Zugvorschlag_KlickAufDasBlinkendeOSetztDenStein()
+		{
+			Starten();
+			Eintrag("menPropose").PerformClick();
+			while (Feld(5).Text != "O") Warten(10);
+			Feld(5).PerformClick();
+			Assert.Equal("O", Feld(5).Text);
+			Assert.Equal(1, Brett[5]);
+			Assert.Equal(1, Felder.Count(c => c == 'X'));
 		}
 	}
 }

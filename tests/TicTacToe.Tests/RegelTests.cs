@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Linq;
 using Xunit;
 
@@ -46,11 +47,59 @@ namespace TicTacToe.Tests
 		{
 			Starten();
 			Eintrag("menPropose").PerformClick();
-			while (Feld(5).Text != "O") Warten(10);
+			WartenBis(() => Feld(5).Text == "O");
 			Feld(5).PerformClick();
 			Assert.Equal("O", Feld(5).Text);
 			Assert.Equal(1, Brett[5]);
 			Assert.Equal(1, Felder.Count(c => c == 'X'));
+		}
+
+		[Theory]
+		[InlineData("OO.XX....", 3)]		// waagerecht
+		[InlineData("OX.OX....", 7)]		// senkrecht
+		[InlineData("OXX.O....", 9)]		// diagonal 1-5-9
+		[InlineData("XXO.O....", 7)]		// diagonal 3-5-7
+		public void Reihe_GewinntInJederRichtung_ImWechselBeginntDannDerComputer(string stellung, int zug)
+		{
+			Starten();
+			Stellung(stellung);
+			Feld(zug).PerformClick();
+			Assert.Equal("Sie haben gewonnen.", Meldungen.Single().Split('\r')[0]);
+			Assert.Equal("....X....", Felder);
+		}
+
+		[Fact]
+		public void VollesBrett_WirdNachEinerSekundeGeleert()
+		{
+			Starten();
+			Stellung("XOXXOOOX.");
+			Stopwatch uhr = Stopwatch.StartNew();
+			Feld(9).PerformClick();
+			Assert.True(uhr.ElapsedMilliseconds >= 950);
+			Assert.Empty(Meldungen);
+			Assert.Equal("....X....", Felder);
+		}
+
+		[Theory]
+		[InlineData("O...X....", 4, "O..OX.X..")]		// senkrecht
+		[InlineData("..X.O....", 1, "O.X.O...X")]		// diagonal 1-5-9
+		[InlineData("X...O....", 3, "X.O.O.X..")]		// diagonal 3-5-7
+		public void Computer_WehrtZweierreiheInJederRichtungAb(string stellung, int zug, string danach)
+		{
+			Starten();
+			Stellung(stellung);
+			Feld(zug).PerformClick();
+			Assert.Equal(danach, Felder);
+		}
+
+		[Fact]
+		public void Zugvorschlag_OhneZweierreiheDasFreieFeld()
+		{
+			Starten();
+			Stellung("XOXXOOOX.");
+			Eintrag("menPropose").PerformClick();
+			WartenBis(() => Feld(9).Text == "O");
+			Assert.Equal("O", Feld(9).Text);
 		}
 	}
 }

@@ -43,6 +43,7 @@ namespace TicTacToe.Tests
 				{
 					if (form is TicTacToeWindow || !form.Visible || _erledigt.Contains(form)) continue;
 					_erledigt.Add(form);
+					// Monos Meldungsfenster hält seinen Text in msgbox_text.
 					FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
 					if (text == null) { Dialog(form); continue; }
 					Meldungen.Add((string)text.GetValue(form));
@@ -53,12 +54,11 @@ namespace TicTacToe.Tests
 		}
 
 		/// <summary>Erzeugt und zeigt das Hauptfenster wie Program.Main.</summary>
-		protected TicTacToeWindow Starten()
+		protected void Starten()
 		{
 			Fenster = new TicTacToeWindow();
 			Fenster.Show();
 			Warten(50);
-			return Fenster;
 		}
 
 		/// <summary>Verarbeitet Fensternachrichten für die angegebene Zeit.</summary>
@@ -66,6 +66,13 @@ namespace TicTacToe.Tests
 		{
 			Stopwatch uhr = Stopwatch.StartNew();
 			while (uhr.ElapsedMilliseconds < ms) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
+		}
+
+		/// <summary>Verarbeitet Fensternachrichten, bis die Bedingung erfüllt ist (höchstens 5 s).</summary>
+		protected static void WartenBis(Func<bool> bedingung)
+		{
+			Stopwatch uhr = Stopwatch.StartNew();
+			while (!bedingung() && uhr.ElapsedMilliseconds < 5000) Warten(10);
 		}
 
 		protected FieldButton Feld(int nummer) => (FieldButton)Fenster.Controls.Find("btn" + nummer, true)[0];

@@ -1,7 +1,7 @@
 using System;
-using System.IO;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,7 +29,7 @@ namespace TicTacToe.Tests
 		public void Hilfethemen_HilfedateiNebenExeUndKnopfInSymbolleiste()
 		{
 			Starten();
-			Assert.True(File.Exists(Path.ChangeExtension(new Uri(typeof(TicTacToeWindow).Assembly.CodeBase).LocalPath, ".chm")));
+			Assert.True(File.Exists(Path.ChangeExtension(typeof(TicTacToeWindow).Assembly.Location, ".chm")));
 			Eintrag("tsbHelp").PerformClick();
 			Assert.Contains(Eintrag("tsbHelp"), ((ToolStrip)Fenster.Controls["tstMain"]).Items.Cast<ToolStripItem>());
 			Assert.Empty(Meldungen);

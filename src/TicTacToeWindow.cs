@@ -244,6 +244,8 @@ namespace TicTacToe
 						timDemo.Start();
 						return;
 					}
+					tsbPropose.Enabled = true;
+					tsbSwap.Enabled = true;
 				}
 
 				Button btn = (Button)sender;

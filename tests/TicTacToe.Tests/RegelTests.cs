@@ -54,6 +54,20 @@ namespace TicTacToe.Tests
 			Assert.Equal(1, Felder.Count(c => c == 'X'));
 		}
 
+		[Fact]
+		public void Demo_JaBeimAbbrechen_GibtVorschlagUndWechselFrei()
+		{
+			Starten();
+			Eintrag("menDemo").PerformClick();
+			WartenBis(() => Felder.Count(c => c != '.') == 2);
+			Feld(Felder.IndexOf('.') + 1).PerformClick();
+			Assert.Equal("Wollen Sie das Demo wirklich abbrechen?", Meldungen.Single());
+			Warten(1500);
+			Assert.Equal(4, Felder.Count(c => c != '.'));
+			Assert.True(Eintrag("tsbPropose").Enabled);
+			Assert.True(Eintrag("tsbSwap").Enabled);
+		}
+
 		[Theory]
 		[InlineData("OO.XX....", 3)]		// waagerecht
 		[InlineData("OX.OX....", 7)]		// senkrecht

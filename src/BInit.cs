@@ -96,7 +96,7 @@ namespace TicTacToe
 				_lists.Add(key, new BInitItems(name, value));
 				CheckSaveImmediateByAddSet();
 			}
-			return false;
+			return true;
 		}
 		#endregion
 		#region bool Insert(key, items)
@@ -210,8 +210,9 @@ namespace TicTacToe
 								key = line.Substring(1, line.Length - 2);
 							else
 							{
-								string[] split = line.Split(new char[] { '=' });
-								Insert(key, split[0], split[1]);
+								string[] split = line.Split(new char[] { '=' }, 2);
+								if (split.Length == 2)
+									Insert(key, split[0], split[1]);
 							}
 					}
 				_saveImmediate = oldSaveImmediate;
@@ -383,8 +384,8 @@ namespace TicTacToe
 					writer.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
 					writer.WriteLine("<list creator=\"quaveRel\">");
 					writer.WriteLine(" <header>");
-					writer.WriteLine("  <name>" + _name + "</name>");
-					writer.WriteLine("  <version>" + _version + "</version>");		// Version
+					writer.WriteLine("  <name>" + ChangeXmlOwnChars(_name) + "</name>");
+					writer.WriteLine("  <version>" + ChangeXmlOwnChars(_version) + "</version>");		// Version
 					writer.WriteLine(" </header>");
 					writer.WriteLine(" <data>");
 
@@ -394,10 +395,10 @@ namespace TicTacToe
 
 						if (names != null)
 						{
-							writer.WriteLine("  <key name=\"" + key + "\">");
+							writer.WriteLine("  <key name=\"" + ChangeXmlOwnChars(key) + "\">");
 
 							foreach (string name in names)
-								writer.WriteLine("   <value name=\"" + name + "\">" + ChangeXmlOwnChars(_lists[key][name]) + "</value>");
+								writer.WriteLine("   <value name=\"" + ChangeXmlOwnChars(name) + "\">" + ChangeXmlOwnChars(_lists[key][name]) + "</value>");
 
 							writer.WriteLine("  </key>");
 						}

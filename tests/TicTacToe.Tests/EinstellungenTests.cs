@@ -28,7 +28,9 @@ namespace TicTacToe.Tests
 		public void BInit_SitIniSpeichertAlsIni()
 		{
 			string datei = Path.Combine(_ordner, "Test.ini");
+			File.WriteAllText(datei, "[Default]\nohne Gleichheitszeichen\npfad=a=b\n");
 			BInit init = new BInit("Test", datei) { SaveImmediate = BSaveImmediateType.SitIni };
+			Assert.Equal("a=b", init.GetValue("Default", "pfad"));
 			init.Insert("Default", "x", "1");
 			init.Insert("Default", "x", "2");
 			Assert.False(File.Exists(Path.ChangeExtension(datei, ".xml")));
@@ -40,8 +42,9 @@ namespace TicTacToe.Tests
 		{
 			string datei = Path.Combine(_ordner, "Test.xml");
 			BInit init = new BInit("Test", datei) { SaveImmediate = BSaveImmediateType.SitNot };
-			init.Add("Default", "x", "1");
-			init.Add("Default", "x", "2");
+			Assert.True(init.Add("Default", "x", "1"));
+			Assert.False(init.Add("Default", "x", "2"));
+			Assert.True(init.Add("Default", "y", "1"));
 			Assert.Equal("1", init.GetValue("Default", "x"));
 			Assert.False(File.Exists(datei));
 			init.SaveImmediate = BSaveImmediateType.SitXml;

@@ -115,7 +115,10 @@ namespace TicTacToe
 			Rectangle rt = btn.ClientRectangle;
 			rt.Offset(2, 2);
 			rt.Inflate(-4, -4);
-			e.Graphics.FillRectangle(new SolidBrush(btn.BackColor), rt);
+			using (SolidBrush brushBack = new SolidBrush(btn.BackColor))
+			{
+				e.Graphics.FillRectangle(brushBack, rt);
+			}
 			using (StringFormat sfm = new StringFormat())
 			{
 				sfm.Alignment = StringAlignment.Center;
@@ -123,7 +126,10 @@ namespace TicTacToe
 				rt.Offset(-3, 6);
 				Rectangle rtShadow = rt;
 				rtShadow.Offset(3, 3);						// Schatten-Text
-				e.Graphics.DrawString(text, btn.Font, new SolidBrush(btn.ShadowColor), rtShadow, sfm);
+				using (SolidBrush brushShadow = new SolidBrush(btn.ShadowColor))
+				{
+					e.Graphics.DrawString(text, btn.Font, brushShadow, rtShadow, sfm);
+				}
 				using (LinearGradientBrush brush = new LinearGradientBrush(rt, text == "O" ? btn.OColorShade : btn.XColorShade,
 				                                                           text == "O" ? btn.OColor : btn.XColor, LinearGradientMode.ForwardDiagonal))
 				{

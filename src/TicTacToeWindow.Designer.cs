@@ -30,7 +30,7 @@ namespace TicTacToe
 		private ToolStripButton tsbHelp;
 		private ToolStripButton tsbClose;
 		private Timer timNewGame;
-		private Timer timComuter;
+		private Timer timComputer;
 		private Timer timPropose;
 		private Timer timDemo;
 		private Panel panButtons;
@@ -74,7 +74,7 @@ namespace TicTacToe
 			this.tslBereit = new System.Windows.Forms.ToolStripStatusLabel();
 			this.tstMain = new System.Windows.Forms.ToolStrip();
 			this.timNewGame = new System.Windows.Forms.Timer(this.components);
-			this.timComuter = new System.Windows.Forms.Timer(this.components);
+			this.timComputer = new System.Windows.Forms.Timer(this.components);
 			this.timPropose = new System.Windows.Forms.Timer(this.components);
 			this.timDemo = new System.Windows.Forms.Timer(this.components);
 			this.panButtons = new System.Windows.Forms.Panel();
@@ -207,10 +207,10 @@ namespace TicTacToe
 			this.timNewGame.Interval = 1000;
 			this.timNewGame.Tick += new System.EventHandler(this.timNewGame_Tick);
 			// 
-			// timComuter
+			// timComputer
 			// 
-			this.timComuter.Interval = 500;
-			this.timComuter.Tick += new System.EventHandler(this.timComuter_Tick);
+			this.timComputer.Interval = 500;
+			this.timComputer.Tick += new System.EventHandler(this.timComputer_Tick);
 			// 
 			// timPropose
 			// 

@@ -238,7 +238,7 @@ namespace TicTacToe
 		private void btn_Click(object sender, EventArgs e)
 		{
 			if (!timNewGame.Enabled &&
-				!timComuter.Enabled)
+				!timComputer.Enabled)
 			{
 				if (timDemo.Enabled)
 				{
@@ -283,9 +283,9 @@ namespace TicTacToe
 			menNew_Click(null, null);
 		}
 
-		private void timComuter_Tick(object sender, EventArgs e)
+		private void timComputer_Tick(object sender, EventArgs e)
 		{
-			timComuter.Stop();
+			timComputer.Stop();
 		}
 
 		private void timPropose_Tick(object sender, EventArgs e)
@@ -316,17 +316,17 @@ namespace TicTacToe
 			TimerStop();
 		}
 
-		private bool Computer(int i)
+		private bool Computer(int stein)
 		{
-			bool gewonnen = false;
+			bool weiter = false;
 			Application.UseWaitCursor = true;
-			timComuter.Tag = i;
-			timComuter.Start();
-			while (timComuter.Enabled)
+			timComputer.Tag = stein;
+			timComputer.Start();
+			while (timComputer.Enabled)
 			{
 				Application.DoEvents();
 			}
-			int iBtn = Spiel(i);
+			int iBtn = Spiel(stein);
 			Button btn = null;
 			foreach (Control ctrl in panButtons.Controls)
 			{
@@ -337,12 +337,12 @@ namespace TicTacToe
 			}
 			if(btn!=null)
 			{
-				btn.Text = i == 1 ? "O" : "X";
-				_feld[iBtn] = i;
-				gewonnen = ReiheOderVoll(i);
+				btn.Text = stein == 1 ? "O" : "X";
+				_feld[iBtn] = stein;
+				weiter = ReiheOderVoll(stein);
 			}
 			Application.UseWaitCursor = false;
-			return gewonnen;
+			return weiter;
 		}
 
 		private bool ReiheOderVoll(int stein)
@@ -445,7 +445,7 @@ namespace TicTacToe
 		}
 
 		///<returns>Das ausgewählte Feld</returns>
-		private int Spiel(int y)
+		private int Spiel(int stein)
 		{
 			int i;
 
@@ -455,7 +455,7 @@ namespace TicTacToe
             }
 			else
 			{
-				i = Zumachen(y);
+				i = Zumachen(stein);
 				if (i == 0)
 				{
 					int[] iFrei = new int[9];

@@ -49,7 +49,7 @@ namespace TicTacToe
 			{
 				_values.Spielbeginn = GetRadioButton(grpSpielbeginn);
 				_values.SpielStaerke = GetRadioButton(grpStaerke);
-				_values.FensterPos = ckbWinPos.Checked; ;
+				_values.FensterPos = ckbWinPos.Checked;
 			}
 
 			return _values;

@@ -508,8 +508,8 @@ namespace TicTacToe
 					{
 						if (_feld[j] == 0)
 						{
-							cCS[3 + (int)(i / 3)] = Math.Sign(wert) == -iStein ? 'C' : 'S';
-							iFrei[3 + (int)(i / 3)] = j;
+							cCS[3 + i / 3] = Math.Sign(wert) == -iStein ? 'C' : 'S';
+							iFrei[3 + i / 3] = j;
 						}
 					}
 				}

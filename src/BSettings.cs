@@ -29,8 +29,8 @@ namespace TicTacToe
             }
         }
         /// <summary>
-        /// Bestimmt, welches Tictactoe-Symbol beim Spielbeginn eingesetzt wird.
-        /// Werte können sein: CSym.sO (0) für 'Computer' oder CSym.sX (1) für 'Spieler'.
+        /// Bestimmt, wer ein neues Spiel beginnt.
+        /// Werte können sein: 0=im Wechsel, 1=Spieler, 2=Computer oder 3=Verlierer
         /// </summary>
         public static int Spielbeginn
         {
@@ -46,7 +46,7 @@ namespace TicTacToe
         }
         /// <summary>
         /// Bestimmt die Spielstärke.
-        /// Werte können sein: 0=leicht, 1=normal oder 2=schwer
+        /// Werte können sein: 0=Anfänger oder 1=Fortgeschritten
         /// </summary>
         public static int SpielStaerke
         {

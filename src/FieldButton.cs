@@ -1,6 +1,6 @@
 /*
- * A Button that carries configurable colours for the O and X states, their shades and an
- * empty-field shadow. Each colour's default matches its DefaultValue attribute, so the designer
+ * A Button that carries configurable colours for the O and X states, their shades and the
+ * shadow of the text. Each colour's default matches its DefaultValue attribute, so the designer
  * only saves colours that were changed. The constructor turns on double-buffered painting that
  * also redraws on resize.
  */
@@ -61,7 +61,7 @@ namespace TicTacToe
         }
         private Color _shadowColor = Color.LightGray;
         /// <summary>
-        /// Schaltflächenschattenfarbe für 'NScharts' Position (Leer) - LightGray.
+        /// Farbe des Schatten-Textes für 'O' und 'X' - LightGray.
         /// </summary>
         [DefaultValue(typeof(Color), "LightGray")]
         public Color ShadowColor
